@@ -35,6 +35,15 @@ namespace DWriteWarpper
       Dispose(true);
       GC.SuppressFinalize(this);
     }
+    unsafe void _Dispose() {
+      if (_param != null) {
+        Marshal.Release((IntPtr)_param);
+        _param = null;
+      }
+    }
+    ~DRenderingParams() {
+      Dispose(false);
+    }
     #endregion
   }
 }
