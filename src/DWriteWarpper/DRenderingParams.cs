@@ -23,8 +23,8 @@ namespace DWriteWarpper
       _Dispose();
     }
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool _f) {
-      if (_f) {
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+      if (disposing) {
         __Dispose();
       }
       else {
