@@ -23,7 +23,7 @@ namespace DWriteWarpper
       _Dispose();
     }
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+    protected virtual void Dispose(bool disposing) {
       if (disposing) {
         __Dispose();
       }
